@@ -24,6 +24,10 @@ namespace PdpRtuDownloader
 			this.rtuConfig = rtuConfig;
 		}
 
+		public DataPump(RtuConfig rtuConfig) : this(Configuration.Instance, rtuConfig)
+		{
+		}
+
 		public Configuration Configuration
 		{
 			get { return configuration; }

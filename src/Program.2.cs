@@ -423,9 +423,9 @@ namespace PdpRtuDownloader
             // Paths are resolved against the executable's folder, not the working directory, so
             // scheduled runs find the same files.
             string path = System.IO.Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
-            Configuration.Instance.StationDirectory = Path.Combine(path, "data");
+            Configuration.Instance.LocalDirectory = Path.Combine(path, "data");
             Configuration.Instance.MessagesDirectory = Path.Combine(path, "messages");
-            Configuration.Instance.DatabaseFileName = Path.Combine(path, "local_data.xml");
+            Configuration.Instance.LocalDatabaseFileName = Path.Combine(path, "local_data.xml");
             Configuration.Instance.WebServiceUri = "http://service.example/pddatadb_aux/ServiceDb.svc";
             Configuration.Instance.SmtpServer = "smtp.example";
             Configuration.Instance.SmtpSender = "downloader@mail.example";

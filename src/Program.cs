@@ -1,6 +1,5 @@
 using System;
 using System.IO.Compression;
-using Teltera;
 
 using PdpRtuDownloader;
 using PdpRtuDownloader.Database;

@@ -63,6 +63,14 @@ namespace PdpRtuDownloader.Database
 		}
 		
 		/// <summary>
+		/// Initializes a new instance of the <see cref="Database.Database"/> class on the file
+		/// that the shared configuration names.
+		/// </summary>
+		public Database() : this(Configuration.Instance.LocalDatabaseFileName)
+		{
+		}
+		
+		/// <summary>
 		/// Gets the name of the XML file.
 		/// </summary>
 		/// <value>

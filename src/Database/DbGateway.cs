@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Xml;
 
 namespace PdpRtuDownloader.Database
@@ -44,6 +45,28 @@ namespace PdpRtuDownloader.Database
 			}
 			
 			return root;
+		}
+		
+		
+		/// <summary>
+		/// Reads every row of the gateway's table as domain objects.
+		/// </summary>
+		public IEnumerable<T> SelectAll(Database database)
+		{
+			XmlDocument doc = database.LoadDocument();
+			XmlNode root = GetRootElement(doc);
+			
+			string elementName = GetElementName();
+			
+			foreach (XmlNode node in root.ChildNodes)
+			{
+				if (node.Name == elementName)
+				{
+					T domainObject = new T();
+					LoadFromXml(domainObject, node);
+					yield return domainObject;
+				}
+			}
 		}
 		
 		

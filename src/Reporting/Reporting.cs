@@ -50,8 +50,9 @@ namespace PdpRtuDownloader.Reporting
             // file has none.
             int i = 0;
             // In a .NET format string "nn" is not a specifier and is written as the literal text
-            // "nn"; "ffff" adds ten-thousandths of a second.
-            string fileName = dateTime.ToString("yyyyMMddHHmmssnnffff.xml");
+            // "nn"; "ffff" adds ten-thousandths of a second. The extension stays out of the format,
+            // where its "m" would be read as the minute.
+            string fileName = string.Format("{0}.xml", dateTime.ToString("yyyyMMddHHmmssnnffff"));
             string filePath = Path.Combine(Configuration.Instance.MessagesDirectory, fileName);
             // This check only avoids collisions within one Reporting instance through its lock;
             // other processes writing to the same folder can still collide.
