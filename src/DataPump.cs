@@ -116,6 +116,7 @@ namespace PdpRtuDownloader
 						var loader = new Loader();
 
 						var measurementData = loader.LoadMeasurementData(measurement, stationLocalDir);
+						measurementData.FourPhases = rtuConfig.FourPhases;
 
 						ws.UploadMeasurementData(measurementData, rtuConfig.StationId);
 

@@ -438,8 +438,7 @@ namespace PdpRtuDownloader
         }
 
         /// <summary>
-        /// Main only loads the configuration and adds a test message; station processing is not
-        /// called here.
+        /// Main loads the configuration, processes all stations and adds a test message.
         /// </summary>
         public static void Main(string[] args)
         {
@@ -447,6 +446,7 @@ namespace PdpRtuDownloader
             {
                 Console.WriteLine("PDP Downloader 8");
                 LoadConfiguration();       
+                ProcessAllStations();
                 TestAddMessages();                     
             }
             catch (Exception exception)
