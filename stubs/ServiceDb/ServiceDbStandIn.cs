@@ -6,7 +6,6 @@
 // Usage: mono ServiceDb.exe URL-PREFIX, e.g. http://127.0.0.1:8080/pddatadb_aux/ServiceDb.svc/
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Net;
 using System.Security;
 using System.Text;
@@ -132,18 +131,6 @@ namespace ServiceDbStandIn
             }
         }
 
-        private static string Field(XmlElement parent, string name)
-        {
-            foreach (XmlNode node in parent.ChildNodes)
-            {
-                if (node.LocalName == name)
-                {
-                    return node.InnerText;
-                }
-            }
-            return null;
-        }
-
         private static XmlElement Child(XmlElement parent, string name)
         {
             foreach (XmlNode node in parent.ChildNodes)
@@ -154,6 +141,12 @@ namespace ServiceDbStandIn
                 }
             }
             return null;
+        }
+
+        private static string Field(XmlElement parent, string name)
+        {
+            XmlElement child = Child(parent, name);
+            return child == null ? null : child.InnerText;
         }
 
         private void Answer(HttpListenerContext context)
