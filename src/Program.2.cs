@@ -432,9 +432,6 @@ namespace PdpRtuDownloader
             Configuration.Instance.SmtpPort = 25;
             Configuration.Instance.SmtpEnableSsl = false;
             Configuration.Instance.SmtpUseDefaultCredentials = false;
-            // This second assignment overrides the MessagesDirectory set a few lines above, so the
-            // later value wins.
-            Configuration.Instance.MessagesDirectory = "C:\\Users\\User\\Desktop\\messages";
         }
 
         /// <summary>

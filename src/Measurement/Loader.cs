@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 
@@ -13,9 +14,9 @@ namespace PdpRtuDownloader.Measurement
 		}
 
 		/// <summary>
-		/// Keeps the span from the first to the last digit or dot, e.g. " 12.5 V" gives "12.5".
-		/// Characters in between are kept too, so "1 to 2" gives "1 to 2". Returns an empty string
-		/// when there are no digits.
+		/// Keeps the span from the first to the last digit or dot, e.g. " 12.5 V" gives "12.5", with
+		/// a minus sign right before it, e.g. "-5.5 C" gives "-5.5". Characters in between are kept
+		/// too, so "1 to 2" gives "1 to 2". Returns an empty string when there are no digits.
 		/// </summary>
 		private static string TrimNumber(string str)
 		{
@@ -32,6 +33,11 @@ namespace PdpRtuDownloader.Measurement
 					}
 					lastPos = i + 1;
 				}
+			}
+
+			if (firstPos > 0 && str[firstPos - 1] == '-')
+			{
+				--firstPos;
 			}
 
 			if (firstPos != -1 && lastPos >= firstPos)
@@ -103,25 +109,25 @@ namespace PdpRtuDownloader.Measurement
 								break;
 
 							case "INTTEMP1":
-								metadata.IntTemp1 = Convert.ToDouble(TrimNumber(value));
+								metadata.IntTemp1 = Convert.ToDouble(TrimNumber(value), CultureInfo.InvariantCulture);
 								break;
 							case "EXTTEMP1":
-								metadata.ExtTemp1 = Convert.ToDouble(TrimNumber(value));
+								metadata.ExtTemp1 = Convert.ToDouble(TrimNumber(value), CultureInfo.InvariantCulture);
 								break;
 							case "PWR":
-								metadata.Pwr = Convert.ToDouble(TrimNumber(value));
+								metadata.Pwr = Convert.ToDouble(TrimNumber(value), CultureInfo.InvariantCulture);
 								break;
 							case "BATT":
-								metadata.Batt = Convert.ToDouble(TrimNumber(value));
+								metadata.Batt = Convert.ToDouble(TrimNumber(value), CultureInfo.InvariantCulture);
 								break;
 							case "AKU":
-								metadata.Aku = Convert.ToDouble(TrimNumber(value));
+								metadata.Aku = Convert.ToDouble(TrimNumber(value), CultureInfo.InvariantCulture);
 								break;
 							case "EXTTEMP2":
-								metadata.ExtTemp2 = Convert.ToDouble(TrimNumber(value));
+								metadata.ExtTemp2 = Convert.ToDouble(TrimNumber(value), CultureInfo.InvariantCulture);
 								break;
 							case "HUMIDITY1":
-								metadata.Humidity1 = Convert.ToDouble(TrimNumber(value));
+								metadata.Humidity1 = Convert.ToDouble(TrimNumber(value), CultureInfo.InvariantCulture);
 								break;
 						}
 					}
@@ -161,7 +167,7 @@ namespace PdpRtuDownloader.Measurement
 								}						
 							} else if(parsedName == "Result") {
 								float parsedResult;
-								if(float.TryParse(parsedNumber, out parsedResult)) {
+								if(float.TryParse(parsedNumber, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out parsedResult)) {
 									result = parsedResult;
 								}
 							}

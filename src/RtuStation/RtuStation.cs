@@ -161,25 +161,25 @@ namespace PdpRtuDownloader.RtuStation
 				FtpWebRequest requestDirectory = (FtpWebRequest)FtpWebRequest.Create(uri);
 				requestDirectory.Method = WebRequestMethods.Ftp.ListDirectory;
 				requestDirectory.Credentials = new NetworkCredential(rtuConfig.Login, rtuConfig.Password);
-				WebResponse responseDirectory = requestDirectory.GetResponse();
-				
+				using(WebResponse responseDirectory = requestDirectory.GetResponse())
 				// Get response stream and wrap it in Stream Reader
-				Stream directoryResponseStream = responseDirectory.GetResponseStream();
-				StreamReader directoryReader = new StreamReader(directoryResponseStream);
-				
-				string str;
-				
-				while((str = directoryReader.ReadLine()) != null)
+				using(Stream directoryResponseStream = responseDirectory.GetResponseStream())
+				using(StreamReader directoryReader = new StreamReader(directoryResponseStream))
 				{
-					if(HasPostfix(str, ".tar.gz"))
+					string str;
+					
+					while((str = directoryReader.ReadLine()) != null)
 					{
-						// 7 is the length of ".tar.gz", so "m42.tar.gz" yields the id "m42".
-						string measurementId = str.Substring(0, str.Length - 7);
-						measurements.Add(measurementId);
+						if(HasPostfix(str, ".tar.gz"))
+						{
+							// 7 is the length of ".tar.gz", so "m42.tar.gz" yields the id "m42".
+							string measurementId = str.Substring(0, str.Length - 7);
+							measurements.Add(measurementId);
+						}
 					}
+					
+					directoryResponseStream.Close();
 				}
-				
-				directoryResponseStream.Close();
 				
 				// The list is fully built before returning, so the FTP listing is finished when
 				// the caller enumerates it.
@@ -246,25 +246,26 @@ namespace PdpRtuDownloader.RtuStation
 				FtpWebRequest requestFile = (FtpWebRequest)FtpWebRequest.Create(uri);
 				requestFile.Method = WebRequestMethods.Ftp.DownloadFile;
 				requestFile.Credentials = new NetworkCredential(rtuConfig.Login, rtuConfig.Password);
-				WebResponse responseFile = requestFile.GetResponse();
-				
-				Stream fileResponseStream = responseFile.GetResponseStream();
-				// FileMode.Create overwrites an existing local file of the same name.
-				FileStream outputStream = new FileStream(localFilePath, FileMode.Create, FileAccess.Write);
-				
-				// Read returns 0 only at end of stream; a short read does not end the loop.
-				bytesRead = fileResponseStream.Read(buffer, 0, 1024);
-				
-				while(bytesRead > 0)
+				// FileMode.Create overwrites an existing local file of the same name. The response,
+				// its stream and the local file are closed when the copy fails too.
+				using(WebResponse responseFile = requestFile.GetResponse())
+				using(Stream fileResponseStream = responseFile.GetResponseStream())
+				using(FileStream outputStream = new FileStream(localFilePath, FileMode.Create, FileAccess.Write))
 				{
-					outputStream.Write(buffer, 0, bytesRead);
+					// Read returns 0 only at end of stream; a short read does not end the loop.
 					bytesRead = fileResponseStream.Read(buffer, 0, 1024);
+					
+					while(bytesRead > 0)
+					{
+						outputStream.Write(buffer, 0, bytesRead);
+						bytesRead = fileResponseStream.Read(buffer, 0, 1024);
+					}
+					
+					outputStream.Flush();
+					
+					fileResponseStream.Close();
+					outputStream.Close();
 				}
-				
-				outputStream.Flush();
-				
-				fileResponseStream.Close();
-				outputStream.Close();
 			}
 			catch(Exception e)
 			{

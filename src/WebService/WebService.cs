@@ -124,9 +124,13 @@ namespace PdpRtuDownloader.WebService
 				patterns.voltageRangeSpecified = true;
 
 				// upload
-				bool insertFailed, cannotInsert;
-				// The two result flags are not checked, so a failed phase-4 insert does not raise.
-				ws.AddPdpattern(patterns, out insertFailed, out cannotInsert);
+				bool patternAdded, patternAddedSpecified;
+				ws.AddPdpattern(patterns, out patternAdded, out patternAddedSpecified);
+
+				// A refused phase 4 throws too, so the caller keeps the local files.
+				if (!patternAddedSpecified || !patternAdded) {
+					throw new WsException("Unexpected result of uploading the 4th phase.");
+				}
 			}
 
 			Console.WriteLine("Measurement {0} uploaded", measurementData.Timestamp);

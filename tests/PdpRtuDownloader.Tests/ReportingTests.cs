@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Xml;
 using PdpRtuDownloader.Database.DomainObjects;
 using PdpRtuDownloader.Reporting;
@@ -37,6 +39,29 @@ namespace PdpRtuDownloader.Tests
                 Assert.Equal("7", root["diff_1"].InnerText);
                 Assert.Equal("244", root["rtu_config"].GetAttribute("station_id"));
             }
+        }
+
+        [Fact]
+        public void TheStartWritesItsTestMessageIntoTheMessagesFolderBesideTheExe()
+        {
+            string folder = TempFolder.Create();
+            string exe = Path.Combine(folder, "PdpRtuDownloader.exe");
+            File.Copy(typeof(Program).Assembly.Location, exe);
+            Directory.CreateDirectory(Path.Combine(folder, "messages"));
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + exe + "\"");
+            start.UseShellExecute = false;
+            start.RedirectStandardOutput = true;
+            start.WorkingDirectory = TempFolder.Create();
+
+            using (Process process = Process.Start(start))
+            {
+                Assert.StartsWith("PDP Downloader 8", process.StandardOutput.ReadToEnd());
+                process.WaitForExit();
+            }
+
+            XmlDocument doc = new XmlDocument();
+            doc.Load(Directory.GetFiles(Path.Combine(folder, "messages")).Single());
+            Assert.Equal("20171025120000", doc.DocumentElement.GetAttribute("measurement"));
         }
 
         [Fact]

@@ -1,5 +1,7 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using PdpRtuDownloader.Database.DomainObjects;
 using PdpRtuDownloader.Measurement;
 using PdpRtuDownloader.RtuStation;
@@ -109,12 +111,24 @@ namespace PdpRtuDownloader.Tests
         public void LoaderLeavesAnUnknownStatusUndefinedAndReadsThePeakClassificationBesideTheArchive()
         {
             string folder = TempFolder.Create();
-            StandIns.WriteMeasurement(folder, "20261214100000", "STATUS=BROKEN\nCH1RANGE=5 V\n", "#Peaks: 1\n#Peaks: 2\n#Peaks: 3\nResult: 0.25\n");
+            StandIns.WriteMeasurement(folder, "20261214100000", "STATUS=BROKEN\nCH1RANGE=5 V\nEXTTEMP1=-5.5 C\n", "#Peaks: 1\n#Peaks: 2\n#Peaks: 3\nResult: 0.25\n");
 
-            MeasurementData data = new Loader().LoadMeasurementData("20261214100000", folder);
+            // The files write dot decimals whatever the culture of the machine that reads them.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("cs-CZ");
+            MeasurementData data;
+            try
+            {
+                data = new Loader().LoadMeasurementData("20261214100000", folder);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
 
             Assert.Equal(MeasurementStatus.Undefined, data.Metadata.Status);
             Assert.Equal(5, data.Metadata.Ch1Range);
+            Assert.Equal(-5.5, data.Metadata.ExtTemp1);
             Assert.Equal(new[] { 1, 2, 3 }, new[] { data.PeakClassification.Peaks1, data.PeakClassification.Peaks2, data.PeakClassification.Peaks3 });
             Assert.Equal(0.25f, data.PeakClassification.Result);
             Assert.Equal(StandIns.Phase("20261214100000", 4), data.Ch4Data);
