@@ -177,8 +177,6 @@ namespace PdpRtuDownloader.RtuStation
 							measurements.Add(measurementId);
 						}
 					}
-					
-					directoryResponseStream.Close();
 				}
 				
 				// The list is fully built before returning, so the FTP listing is finished when
@@ -262,9 +260,6 @@ namespace PdpRtuDownloader.RtuStation
 					}
 					
 					outputStream.Flush();
-					
-					fileResponseStream.Close();
-					outputStream.Close();
 				}
 			}
 			catch(Exception e)
