@@ -73,10 +73,10 @@ namespace PdpRtuDownloader.Reporting
             // rtuConfig null if it is absent.
             if (this.rtuConfig != null)
             {
-                XmlElement xE = xDoc.CreateElement("rtu_config");
+                XmlElement rtuConfigElement = xDoc.CreateElement("rtu_config");
                 RtuConfigGw rtuConfigGw = new RtuConfigGw();
-                rtuConfigGw.SaveToXml(this.rtuConfig, xE);
-                node.AppendChild(xE);
+                rtuConfigGw.SaveToXml(this.rtuConfig, rtuConfigElement);
+                node.AppendChild(rtuConfigElement);
             }
         }
 

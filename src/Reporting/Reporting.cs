@@ -75,12 +75,12 @@ namespace PdpRtuDownloader.Reporting
             lock (this)
             {
                 XmlDocument xDoc = new XmlDocument();
-                XmlElement xE = xDoc.CreateElement("reporting_message");
-                message.SaveToXml(xE);
+                XmlElement messageElement = xDoc.CreateElement("reporting_message");
+                message.SaveToXml(messageElement);
                 // The element must be saved into the document before the type attribute is added;
                 // the attribute goes last, so no subclass can overwrite it.
-                xDoc.AppendChild(xE);
-                xE.Attributes.Append(xDoc.CreateAttribute("type")).Value = Convert.ToString((int)message.MessageType);
+                xDoc.AppendChild(messageElement);
+                messageElement.Attributes.Append(xDoc.CreateAttribute("type")).Value = Convert.ToString((int)message.MessageType);
                 string filePath = GetFileName();
                 // Save throws if MessagesDirectory does not exist; it is not created here.
                 xDoc.Save(filePath);

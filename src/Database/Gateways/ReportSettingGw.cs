@@ -24,16 +24,16 @@ namespace PdpRtuDownloader.Database.Gateways
             // Cleared first so loading into a reused object replaces the addresses instead of
             // appending to them.
             domainObject.EMails.Clear();
-            // A missing emails element leaves xE null and the loop throws.
-            XmlElement xE = node["emails"];
+            // A missing emails element leaves emailsElement null and the loop throws.
+            XmlElement emailsElement = node["emails"];
             // Casting every child to XmlElement means a comment or text node inside emails throws
             // an InvalidCastException.
-            foreach (XmlElement xN in xE.ChildNodes)
+            foreach (XmlElement emailElement in emailsElement.ChildNodes)
             {
                 // Child elements with other names are skipped.
-                if (xN.Name == "email")
+                if (emailElement.Name == "email")
                 {
-                    domainObject.EMails.Add(xN.InnerText);
+                    domainObject.EMails.Add(emailElement.InnerText);
                 }
             }
         }
@@ -50,14 +50,14 @@ namespace PdpRtuDownloader.Database.Gateways
             // files saved earlier.
             node.Attributes.Append(xDoc.CreateAttribute("report_type")).Value = Convert.ToString((int)domainObject.ReportMessageType);
 
-            XmlElement xE = xDoc.CreateElement("emails");
-            foreach (string e1 in domainObject.EMails)
+            XmlElement emailsElement = xDoc.CreateElement("emails");
+            foreach (string email in domainObject.EMails)
             {
-                XmlElement x1 = xDoc.CreateElement("email");
-                x1.InnerText = e1;
-                xE.AppendChild(x1);
+                XmlElement emailElement = xDoc.CreateElement("email");
+                emailElement.InnerText = email;
+                emailsElement.AppendChild(emailElement);
             }
-            node.AppendChild(xE);
+            node.AppendChild(emailsElement);
         }
 
         /// <summary>
