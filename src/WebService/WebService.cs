@@ -21,15 +21,15 @@ namespace PdpRtuDownloader.WebService
 
 		/// <summary>
 		/// Creates a new SOAP client per call. A measurement counts as present only when the
-		/// service reports it exists and returns an id other than -1.
+		/// service sends an id and that id is other than -1.
 		/// </summary>
 		public bool CheckMeasurementExists(string measurement, int idStation)
 		{
 			pdpattern.ServiceDb ws = new pdpattern.ServiceDb(uri);
 			int idMeasurement;
-			bool measurementExists;
-			ws.GetMeasurementId(measurement, idStation, true, out idMeasurement, out measurementExists);
-			return measurementExists ? !(idMeasurement == -1) : false;
+			bool idMeasurementSpecified;
+			ws.GetMeasurementId(measurement, idStation, true, out idMeasurement, out idMeasurementSpecified);
+			return idMeasurementSpecified && idMeasurement != -1;
 		}
 
 		/// <summary>
@@ -95,13 +95,13 @@ namespace PdpRtuDownloader.WebService
 
 			// upload 3 phases and metadata
 			int idMeasurement;
-			bool retCode;
+			bool idMeasurementSpecified;
 			ws.AddMeasurementSampling(wsMetadata, ch1Data, ch2Data, ch3Data,
-				samplingRate, true, ch1Range, true, out idMeasurement, out retCode);
+				samplingRate, true, ch1Range, true, out idMeasurement, out idMeasurementSpecified);
 
-			// A false return code or a non-positive id aborts before phase 4 is sent, so the
-			// caller keeps the local files.
-			if (!retCode || idMeasurement <= 0) {
+			// A missing or non-positive id aborts before phase 4 is sent, so the caller keeps the
+			// local files.
+			if (!idMeasurementSpecified || idMeasurement <= 0) {
 				throw new WsException("Unexpected result of uploading a measurement.");
 			}
 
