@@ -201,7 +201,7 @@ namespace PdpRtuDownloader.Measurement
 			var ch3Name = string.Format("{0}_3.bin", measurement);
 			var ch4Name = string.Format("{0}_4.bin", measurement);
 			var metadataName = string.Format("{0}.txt", measurement);
-			var pcDataName = string.Format("{0}_pc.txt", measurement);
+			var pcDataName = measurement + Constants.peakClassDataPostfix;
 
 			using (Stream stream = File.OpenRead(tarFile))
 			{

@@ -170,10 +170,10 @@ namespace PdpRtuDownloader.RtuStation
 					
 					while((str = directoryReader.ReadLine()) != null)
 					{
-						if(HasPostfix(str, ".tar.gz"))
+						if(HasPostfix(str, Constants.measurePostfix))
 						{
-							// 7 is the length of ".tar.gz", so "m42.tar.gz" yields the id "m42".
-							string measurementId = str.Substring(0, str.Length - 7);
+							// Cutting the postfix off "m42.tar.gz" yields the id "m42".
+							string measurementId = str.Substring(0, str.Length - Constants.measurePostfix.Length);
 							measurements.Add(measurementId);
 						}
 					}
@@ -202,12 +202,12 @@ namespace PdpRtuDownloader.RtuStation
 			{
 				string filePath = rtuConfig.Uri + fileName;
 				Uri uri = new Uri(filePath);
-				FtpWebRequest requestDirectory = (FtpWebRequest)FtpWebRequest.Create(uri);
-				requestDirectory.Method = WebRequestMethods.Ftp.GetFileSize;
-				requestDirectory.Credentials = new NetworkCredential(rtuConfig.Login, rtuConfig.Password);
-				WebResponse responseDirectory = requestDirectory.GetResponse();
+				FtpWebRequest requestFileSize = (FtpWebRequest)FtpWebRequest.Create(uri);
+				requestFileSize.Method = WebRequestMethods.Ftp.GetFileSize;
+				requestFileSize.Credentials = new NetworkCredential(rtuConfig.Login, rtuConfig.Password);
+				WebResponse responseFileSize = requestFileSize.GetResponse();
 				
-				Stream responseStream = responseDirectory.GetResponseStream();
+				Stream responseStream = responseFileSize.GetResponseStream();
 				responseStream.Close();
 				
 				return true;
@@ -251,12 +251,12 @@ namespace PdpRtuDownloader.RtuStation
 				using(FileStream outputStream = new FileStream(localFilePath, FileMode.Create, FileAccess.Write))
 				{
 					// Read returns 0 only at end of stream; a short read does not end the loop.
-					bytesRead = fileResponseStream.Read(buffer, 0, 1024);
+					bytesRead = fileResponseStream.Read(buffer, 0, buffer.Length);
 					
 					while(bytesRead > 0)
 					{
 						outputStream.Write(buffer, 0, bytesRead);
-						bytesRead = fileResponseStream.Read(buffer, 0, 1024);
+						bytesRead = fileResponseStream.Read(buffer, 0, buffer.Length);
 					}
 					
 					outputStream.Flush();
@@ -284,14 +284,14 @@ namespace PdpRtuDownloader.RtuStation
 				// on disk.
 				foreach(string measurementId in measurements)
 				{
-					string fileName = measurementId + ".tar.gz";
+					string fileName = measurementId + Constants.measurePostfix;
 					FtpDownloadFile(fileName);
 					 
-					string PcFileName = measurementId + "_pc.txt";
+					string pcFileName = measurementId + Constants.peakClassDataPostfix;
 					// The companion file is optional. It is fetched only if a size query succeeds.
-					if(FtpFileExists(PcFileName))
+					if(FtpFileExists(pcFileName))
 					{
-						FtpDownloadFile(PcFileName);
+						FtpDownloadFile(pcFileName);
 					}
 				}
 			}
