@@ -422,7 +422,7 @@ namespace PdpRtuDownloader
         {
             // Paths are resolved against the executable's folder, not the working directory, so
             // scheduled runs find the same files.
-            string path = System.IO.Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
+            string path = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
             Configuration.Instance.LocalDirectory = Path.Combine(path, "data");
             Configuration.Instance.MessagesDirectory = Path.Combine(path, "messages");
             Configuration.Instance.LocalDatabaseFileName = Path.Combine(path, "local_data.xml");

@@ -107,9 +107,7 @@ namespace PdpRtuDownloader.WebService
 
 			// upload 4-th phase
 			if (measurementData.FourPhases) {
-				var ch4Data = measurementData.Ch4Data;
-
-				var ws4thData = Convert.ToBase64String(ch4Data);
+				var ws4thData = Convert.ToBase64String(measurementData.Ch4Data);
 
 				// create pdpatterns structure
 				var patterns = new pdpattern.PdpatternType();
