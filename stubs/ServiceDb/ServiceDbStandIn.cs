@@ -207,9 +207,14 @@ namespace ServiceDbStandIn
             throw new InvalidOperationException("Unknown operation " + operation.LocalName);
         }
 
+        private StoredMeasurement Find(string timestamp, int station)
+        {
+            return measurements.Find(m => m.Station == station && m.Timestamp == timestamp);
+        }
+
         private int GetMeasurementId(string timestamp, int station)
         {
-            StoredMeasurement measurement = measurements.Find(m => m.Station == station && m.Timestamp == timestamp);
+            StoredMeasurement measurement = Find(timestamp, station);
             int id = measurement == null ? -1 : measurement.Id;
             Console.WriteLine("GetMeasurementId(station {0}, timestamp {1}) = {2}", station, timestamp, id);
             return id;
@@ -224,7 +229,7 @@ namespace ServiceDbStandIn
             }
             measurement.Station = Convert.ToInt32(measurement.Metadata["IdStation"]);
             measurement.Timestamp = measurement.Metadata["Timestamp"];
-            if (GetMeasurementId(measurement.Timestamp, measurement.Station) != -1)
+            if (Find(measurement.Timestamp, measurement.Station) != null)
             {
                 Console.WriteLine("AddMeasurementSampling: station {0} already has {1}, refused", measurement.Station, measurement.Timestamp);
                 return -1;
